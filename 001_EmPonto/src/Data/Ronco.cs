@@ -1,0 +1,19 @@
+using System;
+using LiteDB;
+
+namespace Em_Ponto.Data
+{
+    public class Ronco
+    {
+        /// <summary>
+        /// Id is the document key, so upserts match on it.
+        /// </summary>
+        [BsonId]
+        public int Id { get; set; }
+        public DateTime DtMov { get; set; }
+        public TimeSpan TimeRonco { get; set; }
+        public int Fase { get; set; }
+        public string Cor { get; set; }
+        public string File { get; set; }
+    }
+}

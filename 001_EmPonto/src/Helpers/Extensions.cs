@@ -1,0 +1,166 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Windows.Input;
+using Xamarin.Forms;
+using Xamarin.Forms.Maps;
+
+namespace Em_Ponto.Helpers
+{
+    public static class Extensions
+    {
+        /// <summary>
+        /// Looks the command up by property name through reflection on each click, so it follows a
+        /// changed BindingContext.
+        /// </summary>
+        public static void BindCommand(this Button button, string commandName, bool hideIfNoBoundCommmand = false)
+        {
+            button.Clicked += (sender, e) =>
+            {
+                if (button.BindingContext == null)
+                    return;
+
+                Type t = button.BindingContext.GetType();
+                foreach (PropertyInfo prop in t.GetProperties())
+                {
+                    TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
+                    Type convType = conv.GetType();
+
+                    // Only an ICommand property whose name matches, and whose type converter is
+                    // not a NullableConverter, is executed.
+                    if (prop.Name == commandName && typeof(ICommand).IsAssignableFrom(prop.PropertyType) && convType != typeof(NullableConverter))
+                    {
+                        var command = (ICommand)prop.GetValue(button.BindingContext);
+                        if (command != null && command.CanExecute(button.CommandParameter))
+                            command.Execute(button.CommandParameter);
+                    }
+                }
+            };
+
+            // Visibility is decided once, from the BindingContext present at call time.
+            if (hideIfNoBoundCommmand && button.BindingContext != null)
+            {
+                Type t = button.BindingContext.GetType();
+                foreach (PropertyInfo prop in t.GetProperties())
+                {
+                    TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
+                    Type convType = conv.GetType();
+
+                    if (prop.Name == commandName && typeof(ICommand).IsAssignableFrom(prop.PropertyType) && convType != typeof(NullableConverter))
+                    {
+                        var command = (ICommand)prop.GetValue(button.BindingContext);
+                        button.IsVisible = (command != null);
+                    }
+                }
+            }
+        }
+
+        public static Command<T> ToCommand<T>(this Action<T> action)
+        {
+            return new Command<T>(action);
+        }
+
+        public static Command ToCommand(this Action action)
+        {
+            return new Command(action);
+        }
+
+        /// <summary>
+        /// Unparseable input or null yields 0; parsing follows the current culture.
+        /// </summary>
+        public static double ToDouble(this string str)
+        {
+            if (double.TryParse(str, out double result))
+                return result;
+            else
+                return 0;
+        }
+
+        /// <summary>
+        /// Unparseable, overflowing or null input yields 0.
+        /// </summary>
+        public static int ToInt32(this string str)
+        {
+            if (int.TryParse(str, out int result))
+                return result;
+            else
+                return 0;
+        }
+
+        /// <summary>
+        /// Haversine distance in meters on a 6371 km sphere, rounded to 2 decimals. For example,
+        /// one degree of latitude gives about 111194.93.
+        /// </summary>
+        public static double Distance(this Position s1, Position s2)
+        {
+            var d1 = s1.Latitude * (Math.PI / 180.0);
+            var num1 = s1.Longitude * (Math.PI / 180.0);
+            var d2 = s2.Latitude * (Math.PI / 180.0);
+            var num2 = s2.Longitude * (Math.PI / 180.0) - num1;
+            var d3 = Math.Pow(Math.Sin((d2 - d1) / 2.0), 2.0) + Math.Cos(d1) * Math.Cos(d2) * Math.Pow(Math.Sin(num2 / 2.0), 2.0);
+
+            return Math.Abs(Math.Round(Math.Atan2(Math.Sqrt(d3), Math.Sqrt(1.0 - d3)) * 2.0 * 6371 * 1000, 2));
+        }
+
+        public static ContentPage Remove(this ContentPage s, StackLayout main)
+        {
+            var stacklayouts = s.Descendants().OfType<StackLayout>();
+
+            if (stacklayouts.Any())
+            {
+                stacklayouts.First().ShowToastFailed("nao deu certo").ConfigureAwait(continueOnCapturedContext: false);
+            }
+
+            return s;
+        }
+
+        public static bool IsCorreto(this HttpResponseMessage s)
+        {
+            if (s == null)
+                return false;
+
+            return s.IsSuccessStatusCode;
+        }
+
+        /// <summary>
+        /// Returns false as soon as an item is already a child of the layout; a non-layout view
+        /// always yields true.
+        /// </summary>
+        public static bool IsNotInTheLayout(this IEnumerable s, View view)
+        {
+            if (view is Layout viewDresser)
+            {
+                var viewChildren = viewDresser.Children;
+
+                foreach (object nodeChild in s)
+                {
+                    if (!(nodeChild is Element element))
+                        continue;
+
+                    if (viewChildren.Contains((Element)nodeChild))
+                        return false;
+                }
+
+                return true;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Throws when type is not an enum; otherwise wraps the type in a DataTemplate.
+        /// </summary>
+        public static DataTemplate CreateTemplateSelector(this Enum e, Type type)
+        {
+            var isEnum = type.IsEnum;
+
+            if (!isEnum)
+                throw new Exception("Tipo não é formato enum");
+
+            return new DataTemplate(type);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using System.Linq;
+
+using Xamarin.Forms;
+
+using Em_Ponto.Resx;
+using Em_Ponto.Models;
+using Em_Ponto.DataAccess;
+using Em_Ponto.Services;
+using Em_Ponto.Extensions;
+
+namespace Em_Ponto.ViewModels
+{
+    public class TerminaisViewModel : BaseViewModel
+    {
+		public ObservableCollection<TerminalModel> _terminais;
+		public ObservableCollection<TerminalModel> Terminais
+        {
+            get { return _terminais; }
+			set { SetProperty(ref _terminais, value); }
+        }
+
+		public TerminaisViewModel()
+		{
+			Title = Strings.Terminais;
+	    	// The first load runs off the UI thread, so Terminais is null until it finishes.
+	    	Task.Run(ObtenhaTerminais);
+
+			MessagingCenter.Subscribe<BaseViewModel, int>(this, Strings.FavoritoAlterado, (sender, id) =>
+			{
+				// Reloads only when the changed favourite is a terminal stop; other stop types
+				// leave the list untouched.
+				if (Common.Models.PontoLocalizacao.ObterTipo(id) == Common.Enum.EnumTipoPonto.Terminal)
+					ObtenhaTerminais();
+			});
+
+		}
+
+		public void ObtenhaTerminais()
+		{
+			// Stops are grouped into one TerminalModel per terminal name.
+			var terminais = from ponto in App.DataBase.Pontos.GetTerminais()
+							group ponto by ponto.Localizacao.NomeTerminal() into g
+							select new TerminalModel(g.Key, g.ToList());
+
+			// Favourite terminals come first, then each group is ordered by name.
+			var pontosOrdenados = terminais.OrderByDescending((p) => p.Favorito).ThenBy((p) => p.Nome);
+
+			Terminais = new ObservableCollection<TerminalModel>(pontosOrdenados);
+		}
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using Em_Ponto.Controls;
+using Em_Ponto.Services;
+using Em_Ponto.ViewModels;
+using Rg.Plugins.Popup.Extensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using static Em_Ponto.ConstFirebaseSetup;
+
+namespace Em_Ponto.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ViewPage : BasePopupPage<IViewlViewModel>
+    {
+        public ViewPage()
+        {
+            InitializeComponent();
+
+            ViewModel = new ViewRegistroViewModel();
+
+            MessagingCenter.Unsubscribe<MainPage, string>(this, SETUP_MAP_LAYOUT);
+            MessagingCenter.Subscribe<MainPage, string>(this, SETUP_MAP_LAYOUT, async (sender, args) =>
+            {
+                try
+                {
+                    // Every failure here, including the rethrow below, ends in the outer empty
+                    // catch.
+                    var userImage = await DevServices.GetUserImage();
+
+                    if (userImage != null)
+                    {
+                        imageToolbar.Source = userImage;
+
+                        try
+                        {
+                            // Width follows the image's height, keeping it square for the circular
+                            // clip.
+                            imageToolbar.SetBinding(VisualElement.WidthRequestProperty, new Binding(nameof(Height), source: imageToolbar));
+                            imageToolbar.Behaviors.Add(new ImageBehaviorInCircle { CornerRadius = imageToolbar.CornerRadius, BorderColor = Color.White });
+                        }
+                        catch (Exception)
+                        {
+
+                            throw;
+                        }
+                    }
+                    else
+                    {
+                        // Falls back to the white profile icon when no user image exists.
+                        imageToolbar.Source = "perfil_branco.png";
+                    }
+                }
+                catch (Exception)
+                {
+
+                }
+            });
+
+            MessagingCenter.Unsubscribe<DetailPage, string>(this, CLOSE_POPUP);
+            // Closes once when DetailPage signals, then detaches the handler.
+            MessagingCenter.Subscribe<DetailPage, string>(this, CLOSE_POPUP, async (sender, args) =>
+            {
+                await this.Navigation.PopPopupAsync();
+
+                MessagingCenter.Unsubscribe<DetailPage, string>(this, CLOSE_POPUP);
+            });
+
+            ((ViewRegistroViewModel)ViewModel).Close += Popup_Close;
+        }
+
+        void Popup_Close(object sender, EventArgs e)
+        {
+            MessagingCenter.Send(this, CLOSE_POPUP, "Yep");
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+
+using Android.Content;
+using Android.Gms.Maps;
+using Android.Gms.Maps.Model;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+using Em_Ponto.Common.Enum;
+using Em_Ponto.Controls;
+using Em_Ponto.Droid.CustomRenderers;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Maps.Android;
+
+[assembly: ExportRenderer(typeof(CustomMap), typeof(CustomMapRenderer))]
+namespace Em_Ponto.Droid.CustomRenderers
+{
+    public class CustomMapRenderer : MapRenderer, GoogleMap.IOnCameraIdleListener
+    {
+        View location_button;
+
+        public CustomMapRenderer(Context context) : base(context)
+        {
+            // The map style is reloaded whenever the app sends ThemeChanged, so the map follows
+            // light or dark mode while open.
+            MessagingCenter.Subscribe<App>(this, "ThemeChanged", (app) =>
+            {
+                UpdateMapTheme();
+            });
+
+            this.LayoutChange += CustomMapRenderer_LayoutChange;
+        }
+
+        private void CustomMapRenderer_LayoutChange(object sender, LayoutChangeEventArgs e)
+        {
+            // Runs on each layout change until a my-location button is found, since the map's
+            // buttons may not exist at first.
+            if (location_button == null)
+            {
+                PositionMyLocation();
+            }
+        }
+
+        protected override void OnMapReady(GoogleMap map)
+        {
+            base.OnMapReady(map);
+
+            // Definir o estilo do mapa com base no tema atual
+            UpdateMapTheme();
+
+            map.UiSettings.MapToolbarEnabled = false;
+            map.UiSettings.RotateGesturesEnabled = false;
+
+            map.SetOnCameraIdleListener(this);
+        }
+
+        /// <summary>
+        /// NativeMap must be set, so this relies on running after the map is ready.
+        /// </summary>
+        private void UpdateMapTheme()
+        {
+            var mapfile = (Xamarin.Forms.Application.Current.RequestedTheme == OSAppTheme.Dark) ? "map_style_night.json" : "map_style.json";
+
+            using (StreamReader streamReader = new StreamReader(this.Context.Assets.Open(mapfile)))
+            {
+                MapStyleOptions mapstyle = new MapStyleOptions(streamReader.ReadToEnd());
+                NativeMap.SetMapStyle(mapstyle);
+            }
+        }
+
+        void PositionMyLocation()
+        {
+            try
+            {
+                location_button = FindViewWithTag("GoogleMapMyLocationButton");
+
+                View zoomOut = FindViewWithTag("GoogleMapZoomInButton");
+                // The location button is placed above the zoom buttons' parent, which moves it to
+                // the bottom next to the zoom controls.
+                View zoomParent = (View)zoomOut.Parent;
+
+                var rlp_location_button = location_button?.LayoutParameters as RelativeLayout.LayoutParams;
+                rlp_location_button?.RemoveRule(LayoutRules.AlignParentTop);
+                rlp_location_button?.AddRule(LayoutRules.Above, zoomParent.Id);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        protected override MarkerOptions CreateMarker(Xamarin.Forms.Maps.Pin pin)
+        {
+            var marker = new MarkerOptions();
+
+            marker.SetPosition(new LatLng(pin.Position.Latitude, pin.Position.Longitude));
+            marker.SetTitle(pin.Label);
+
+            int resource = 0;
+
+            // The pin's Address carries the punch type name, and it picks the icon. Any other
+            // value gets the generic register icon.
+            if (pin.Address == EnumTipoPonto.Entrada.ToString()) { resource = Resource.Drawable.ic_entrada; }
+            else if (pin.Address == EnumTipoPonto.Saida.ToString()) { resource = Resource.Drawable.ic_saida; }
+            else if (pin.Address == EnumTipoPonto.Intervalo.ToString()) { resource = Resource.Drawable.ic_intervalo; }
+            else { resource = Resource.Drawable.ic_registro; }
+            marker.SetIcon(BitmapDescriptorFactory.FromResource(resource));
+
+            return marker;
+        }
+
+        /// <summary>
+        /// Passes camera-idle events to the Forms CustomMap so shared code can react when panning
+        /// or zooming stops.
+        /// </summary>
+        public void OnCameraIdle()
+        {
+            ((CustomMap)Element).SendOnCameraIdle();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+#pragma warning disable 1591
+
+namespace Em_Ponto.Droid {
+    
+    
+    /// <summary>
+    ///  Class containing all compiled resources for the application.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
+    public partial class Resource {
+        
+        public partial class Style {
+            
+            static Style() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Style() { }
+        }
+    }
+}
+#pragma warning restore 1591
