@@ -35,7 +35,7 @@ namespace Em_Ponto.Common.Services
         {
             TabelaFrequencia tabela = new TabelaFrequencia(linha);
             using (var http = UtilHttpClient.Criar())
-            using (var resultado = await http.GetAsync(string.Format("http://rmtcgoiania.com.br/em-ponto/rpc/route?id={0}", linha)))
+            using (var resultado = await http.GetAsync(string.Format("{0}/em-ponto/rpc/route?id={1}", UtilHttpClient.HOST, linha)))
             using (var conteudo = resultado.Content)
             {
                 string resultadoString = HttpUtility.HtmlDecode(await conteudo.ReadAsStringAsync());

@@ -19,7 +19,6 @@ namespace Em_Ponto.Common.Services
     public class ServicoDePonto
     {
         #region Campos somente de leitura.
-        private readonly string baseWeb = "http://rmtcgoiania.com.br";
         private readonly string regexItinerario = "russet has-normal-font\">(.+)</SPAN>";
         private readonly string regexDados = "valign=\"CENTER\">(\\d+)?</TD>.+oclass=\"direction\">(.+)</SPAN>.+(\\d\\d:\\d\\d)\\s<SPAN.+(\\d\\d:\\d\\d)\\s<SPAN.+CENTER\">(\\d+)?</TD>";
         private readonly string regexLinhasPorPonto = "lines=(.+)\"\\ target=\"_blank";
@@ -33,7 +32,7 @@ namespace Em_Ponto.Common.Services
         /// <returns>Objeto PontoHorariosModel.</returns>
         public async Task<PontoHorarios> ObterHorarios(int numero)
         {
-            Uri url = new Uri(string.Format("{0}/em-ponto/rpc/stop?id={1}", baseWeb, numero));
+            Uri url = new Uri(string.Format("{0}/em-ponto/rpc/stop?id={1}", UtilHttpClient.HOST, numero));
             using (var http = UtilHttpClient.Criar())
             using (var resultado = await http.GetAsync(url))
             {
@@ -82,7 +81,7 @@ namespace Em_Ponto.Common.Services
         public async Task<ConsultaPontos> BuscarLocalizacaoPontosAsync(string query)
         {
             ConsultaPontos consulta;
-            string urlBuscaLinhaPontos = "http://rmtcgoiania.com.br/em-ponto/rpc/search";
+            string urlBuscaLinhaPontos = UtilHttpClient.HOST + "/em-ponto/rpc/search";
             using (var http = UtilHttpClient.Criar())
             using (var resultado = await http.PostAsync(urlBuscaLinhaPontos, new FormUrlEncodedContent(new Dictionary<string, string>
                         {

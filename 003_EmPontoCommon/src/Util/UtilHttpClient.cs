@@ -11,7 +11,10 @@ namespace Em_Ponto.Common.Util
     /// </summary>
     public static class UtilHttpClient
     {
-        private const string HOST = "http://rmtcgoiania.com.br";
+        /// <summary>
+        /// The site's address, from the EMPONTO_SITE environment variable when it is set.
+        /// </summary>
+        public static string HOST => Environment.GetEnvironmentVariable("EMPONTO_SITE") ?? "http://rmtcgoiania.com.br";
 
         /// <summary>
         /// Shared by all callers. System.Random is not thread-safe, so concurrent calls to Criar
