@@ -3,7 +3,7 @@ using System.IO;
 using Em_Ponto.Controls;
 using Em_Ponto.Data;
 using Em_Ponto.Services;
-using Em_Ponto.Tipagens;
+using Em_Ponto.ViewModels;
 using Em_Ponto.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -37,6 +37,10 @@ namespace  Em_Ponto
                 return ad;
             }
         }
+
+        readonly CustomNavigationService _navigator = new CustomNavigationService();
+
+        public CustomNavigationService Navigator() => _navigator;
 
         public App()
         {

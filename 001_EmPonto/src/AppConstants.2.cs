@@ -1,6 +1,6 @@
 namespace Em_Ponto
 {
-    public static class AppConstants
+    public static partial class AppConstants
     {
         public static string BannerId
         {

@@ -3,13 +3,12 @@ using Xamarin.Forms;
 
 namespace Em_Ponto
 {
-    public static class AppConstants
+    public static partial class AppConstants
     {
         /// <summary>
         /// Placeholder ad unit identifiers are used as they stand; the banner id is applied to
         /// every AdControlView through the shared style in App.xaml.
         /// </summary>
-        public const string BannerId = "INSERT-BANNER-ID";
         /// <summary>
         /// Resolved on each read, so the value follows the current runtime platform.
         /// </summary>

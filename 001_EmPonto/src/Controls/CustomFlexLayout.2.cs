@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Em_Ponto.Controls
 {
-    public class CustomFlexLayout : FlexLayout
+    public partial class CustomFlexLayout : FlexLayout
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(
             nameof(ItemsSource),

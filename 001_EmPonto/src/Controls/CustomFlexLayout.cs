@@ -6,7 +6,7 @@ namespace Em_Ponto.Controls
     /// Picks up layout defaults from the implicit CustomFlexLayout style in App.xaml.
     /// </summary>
     [ContentProperty("Children")]
-    public class CustomFlexLayout : FlexLayout
+    public partial class CustomFlexLayout : FlexLayout
     {
         /// <summary>
         /// Defaults to false.

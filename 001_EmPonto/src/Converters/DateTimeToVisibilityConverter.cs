@@ -4,28 +4,13 @@ using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class DateTimeToVisibilityConverter : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<DateTime, bool>
+    public class DateTimeToVisibilityConverter : IValueConverter
     {
-        public override bool DefaultValue
-        {
-            get
-            {
-                // The setter is ignored, so the default stays true.
-                return true;
-            }
-            set
-            {
+        /// <summary>
+        /// True for any date after MinValue. A null value throws when unboxed.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => (DateTime)value > DateTime.MinValue;
 
-            }
-        }
-
-        public override bool ConvertFrom(DateTime value, CultureInfo culture)
-        {
-            // DateTime.MinValue is treated as an unset date and maps to true, meaning visible.
-            if (value == DateTime.MinValue)
-                return true;
-            else
-                return false;
-        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

@@ -1,42 +1,20 @@
+using System;
 using System.Globalization;
-using Em_Ponto.Tipagens;
+using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class EnumTipoToStringConverter : Xamarin.CommunityToolkit.Converters.BaseConverter<TipoMov, bool>
+    public class EnumTipoToStringConverter : IValueConverter
     {
-        public override bool DefaultValue
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            get
-            {
-                return false;
-            }
-            set
-            {
+            // Only EnumTipoPonto values convert; any other value yields null.
+            if (value is Common.Enum.EnumTipoPonto enumTipoPonto)
+                return enumTipoPonto.ToString();
 
-            }
+            return null;
         }
 
-        /// <summary>
-        /// Entrada maps to true and every other value to false.
-        /// </summary>
-        public override bool ConvertFrom(TipoMov value, CultureInfo culture)
-        {
-            if (value == TipoMov.Entrada)
-                return true;
-            else
-                return false;
-        }
-
-        /// <summary>
-        /// Two-way conversion: false maps back to Saida, so only Entrada and Saida round-trip.
-        /// </summary>
-        public override TipoMov ConvertBackTo(bool value, CultureInfo culture)
-        {
-            if (value)
-                return TipoMov.Entrada;
-            else
-                return TipoMov.Saida;
-        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

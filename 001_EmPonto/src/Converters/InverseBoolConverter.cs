@@ -1,35 +1,16 @@
+using System;
 using System.Globalization;
 using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    /// <summary>
-    /// Inverse bool converter.
-    /// </summary>
-    public class InverseBoolConverter : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<bool, bool>
+    public class InverseBoolConverter : IValueConverter
     {
         /// <summary>
-        /// Gets or sets the default value.
+        /// Requires a non-null bool; null or another type throws on the cast.
         /// </summary>
-        public override bool DefaultValue
-        {
-            get
-            {
-                // The default is fixed at false; the setter is ignored.
-                return false;
-            }
-            set
-            {
-                //Method intentionally left empty.
-            }
-        }
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => !(bool)value;
 
-        /// <summary>
-        /// Flips the bound flag, for example so that true hides a view.
-        /// </summary>
-        public override bool ConvertFrom(bool value, CultureInfo culture)
-        {
-            return !value;
-        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

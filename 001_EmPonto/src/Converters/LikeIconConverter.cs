@@ -1,32 +1,33 @@
+using System;
 using System.Globalization;
+using Em_Ponto.Extensions;
 using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class LikeIconConverter : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<string, string>
+    public class LikeIconConverter : IValueConverter
     {
-        public override string DefaultValue
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
+            // Builds a new image on each call, with size fixed at 22.
+            var fontImageSource = new FontImageSource() { Size = 22 };
 
-            }
+            // Null or a non-bool value counts as false.
+            var likeIcon = value as bool? ?? false;
+
+            var icon = Constant.IconeCurtir;
+            var color = Constant.ColorPrimary;
+            // True gives the regular (outline) font, false the solid one.
+            var family = likeIcon ? Constant.ResourceFontAwesomeRegular : Constant.ResourceFontAwesomeSolid;
+
+            // These are dynamic resources, so the image follows later resource changes.
+            fontImageSource.SetDynamicResource(FontImageSource.FontFamilyProperty, family);
+            fontImageSource.SetDynamicResource(FontImageSource.GlyphProperty, icon);
+            fontImageSource.SetDynamicResource(FontImageSource.ColorProperty, color);
+
+            return fontImageSource;
         }
 
-        /// <summary>
-        /// The result depends only on whether the value equals "S" exactly; comparison is
-        /// case-sensitive.
-        /// </summary>
-        public override string ConvertFrom(string value, CultureInfo culture)
-        {
-            if (value == "S")
-                return "";
-            else
-                return "";
-        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

@@ -1,29 +1,24 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using Em_Ponto.Tipagens;
+using Em_Ponto.Common.Models;
+using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class ListFrequenciaToGrupo : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<List<Frequencia>, List<Grupo<Frequencia>>>
+    public class ListFrequenciaToGrupo : IValueConverter
     {
-        public override List<Grupo<Frequencia>> DefaultValue
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            get;
-            set;
-        } = null;
+            // Each day's entry becomes its own group, and the result is lazily evaluated.
+            if (value is List<Frequencia> lista)
+                return lista.Select(horario => new FrequenciaGrupo(horario.DiaDaSemana, horario.Horarios));
 
-        public override List<Grupo<Frequencia>> ConvertFrom(List<Frequencia> value, CultureInfo culture)
-        {
-            // A null input yields null rather than an empty list.
-            if (value == null)
-                return null;
-
-            // Groups records by Mes. Each header is formatted from the first record's DtMov in the
-            // current culture, giving a value like March/2024.
-            return value.GroupBy(x => x.Mes)
-                        .Select(x => new Grupo<Frequencia>(x.First().DtMov.ToString("MMMM/yyyy"), x.ToList()))
-                        .ToList();
+            // Any value other than a Frequencia list yields null.
+            return null;
         }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

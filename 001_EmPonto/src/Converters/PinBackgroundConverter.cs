@@ -1,30 +1,28 @@
+using System;
 using System.Globalization;
-using Em_Ponto.Tipagens;
+using Em_Ponto.Extensions;
 using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class PinBackgroundConverter : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<TipoMov, Color>
+    public class PinBackgroundConverter : IValueConverter
     {
-        public override Color DefaultValue
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            get
+            // Only a true value is highlighted; false, null and other types stay transparent.
+            if (value is bool isSelected && isSelected)
             {
-                return Color.OrangeRed;
-            }
-            set
-            {
+                // The light theme uses the favourite fill colour; any other theme uses the primary
+                // colour.
+                if (Application.Current.RequestedTheme == OSAppTheme.Light)
+                    return Application.Current.Resources[Constant.ResourceFillFavorito];
 
+                return Application.Current.Resources[Constant.ResourcePrimaryColor];
             }
+
+            return Color.Transparent;
         }
 
-        public override Color ConvertFrom(TipoMov value, CultureInfo culture)
-        {
-            // Entrada pins are green; every other value, and the default, is OrangeRed.
-            if (value == TipoMov.Entrada)
-                return Color.MediumSeaGreen;
-            else
-                return Color.OrangeRed;
-        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

@@ -1,32 +1,17 @@
+using System;
 using System.Globalization;
+using Xamarin.Forms;
 
 namespace Em_Ponto.Converters
 {
-    public class StringEmptyToVisibilityConverter : Xamarin.CommunityToolkit.Converters.BaseConverterOneWay<string, bool>
+    public class StringEmptyToVisibilityConverter : IValueConverter
     {
-        public override bool DefaultValue
-        {
-            get
-            {
-                return default;
-            }
-            set
-            {
-
-            }
-        }
-
         /// <summary>
-        /// Null, empty or whitespace all map to true, meaning visible.
+        /// Null, empty and whitespace-only values all count as empty and give false.
         /// </summary>
-        public override bool ConvertFrom(string value, CultureInfo culture)
-        {
-            if (value == null)
-                return true;
-            else if (string.IsNullOrWhiteSpace(value))
-                return true;
-            else
-                return false;
-        }
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) =>
+            !string.IsNullOrWhiteSpace(value?.ToString());
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
     }
 }

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 namespace Em_Ponto.Data
 {
-    public class AppDatabase
+    public partial class AppDatabase
     {
         private const int DatabaseVersion = 4;
         private const int DatabaseVersion2 = 5;
@@ -20,6 +20,8 @@ namespace Em_Ponto.Data
 
         public AppDatabase(string dbPath)
         {
+            // The Ronco methods open the same file in shared mode, one instance per call.
+            _conn = $"Filename = {dbPath}; Connection = Shared;";
             try
             {
                 _db = new LiteDatabase(dbPath);
@@ -78,7 +80,7 @@ namespace Em_Ponto.Data
             using (var sr = new StreamReader(stream))
             using (var reader = new JsonTextReader(sr))
             {
-                var serializer = new JsonSerializer();
+                var serializer = new Newtonsoft.Json.JsonSerializer();
                 serializer.Converters.Add(new PontoLocalizacaoConverter());
                 // The converter is needed to map the file's stop records onto PontoLocalizacao.
                 var pontos = serializer.Deserialize<ConsultaPontos>(reader);

@@ -1,19 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
-using Em_Ponto.Tipagens;
 using LiteDB;
 
 namespace Em_Ponto.Data
 {
-    public class AppDatabase
+    public partial class AppDatabase
     {
+        /// <summary>
+        /// Shared mode lets separate LiteDatabase instances open the same file; each call opens
+        /// and disposes its own instance.
+        /// </summary>
         readonly string _conn;
-        public AppDatabase(string conn)
-        {
-            // Shared mode lets separate LiteDatabase instances open the same file; each call opens
-            // and disposes its own instance.
-            _conn = $"Filename = {conn}; Connection = Shared;";
-        }
 
         public bool UpsertRonco(Ronco obj)
         {

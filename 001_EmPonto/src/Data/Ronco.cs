@@ -1,5 +1,6 @@
 using System;
 using LiteDB;
+using Newtonsoft.Json;
 
 namespace Em_Ponto.Data
 {
@@ -15,5 +16,7 @@ namespace Em_Ponto.Data
         public int Fase { get; set; }
         public string Cor { get; set; }
         public string File { get; set; }
+
+        public static Ronco FromJson(string json) => JsonConvert.DeserializeObject<Ronco>(json);
     }
 }

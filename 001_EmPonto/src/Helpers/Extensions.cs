@@ -26,7 +26,7 @@ namespace Em_Ponto.Helpers
                 Type t = button.BindingContext.GetType();
                 foreach (PropertyInfo prop in t.GetProperties())
                 {
-                    TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
+                    System.ComponentModel.TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
                     Type convType = conv.GetType();
 
                     // Only an ICommand property whose name matches, and whose type converter is
@@ -46,7 +46,7 @@ namespace Em_Ponto.Helpers
                 Type t = button.BindingContext.GetType();
                 foreach (PropertyInfo prop in t.GetProperties())
                 {
-                    TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
+                    System.ComponentModel.TypeConverter conv = TypeDescriptor.GetConverter(prop.PropertyType);
                     Type convType = conv.GetType();
 
                     if (prop.Name == commandName && typeof(ICommand).IsAssignableFrom(prop.PropertyType) && convType != typeof(NullableConverter))

@@ -10,7 +10,7 @@ using Xamarin.Forms.Maps;
 
 namespace Em_Ponto.ViewModels
 {
-    public class BaseViewModel : NotifyProperty
+    public partial class BaseViewModel : NotifyProperty
     {
         const string KEY_COUNT_TEMPO = "quantidade_consultas";
         const int RECOMEND_COUNT_TEMPO = 20;

@@ -9,6 +9,16 @@ namespace Em_Ponto.ViewModels
     public class CustomNavigationService : ICustomNavigationService
     {
         MainPage View;
+        BaseViewModel _viewModelInicial;
+
+        /// <summary>
+        /// The view model the layout starts from; returns this service for chaining.
+        /// </summary>
+        public ICustomNavigationService InitialViewModel<T>(T viewModel) where T : BaseViewModel
+        {
+            _viewModelInicial = viewModel;
+            return this;
+        }
         public async Task NavigateTo<T>(T viewModel) where T : BaseViewModel
         {
             // Only the root of the navigation stack is checked for a MainPage.
@@ -56,6 +66,9 @@ namespace Em_Ponto.ViewModels
             NavigationPage.SetBackButtonTitle(View, "");
 
             ResetView(View.ViewModel);
+
+            if (_viewModelInicial != null)
+                await View.ViewModel.NavigateTo(_viewModelInicial);
         }
 
         private void ResetView<T>(T viewModel) where T : BaseViewModel

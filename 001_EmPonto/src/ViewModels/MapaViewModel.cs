@@ -8,6 +8,7 @@ using Em_Ponto.Models;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
+using Location = Xamarin.Essentials.Location;
 
 namespace Em_Ponto.ViewModels
 {
@@ -54,8 +55,8 @@ namespace Em_Ponto.ViewModels
 
 			Task.Run(IniciarMapa);
 
-			MessagingCenter.Subscribe<BaseViewModel, int>(this, BaseViewModel.ChaveAlterarFavorito(), AlterarFavorito);
-			MessagingCenter.Subscribe<BaseViewModel, Position>(this, BaseViewModel.ChaveAbrirPosicao(), AbrirPosicao);
+			MessagingCenter.Subscribe<BaseViewModel, int>(this, MessagingKeys.FAVORITOS_ALTERADOS, AlterarFavorito);
+			MessagingCenter.Subscribe<BaseViewModel, Position>(this, MessagingKeys.CENTRALIZAR_MAPA, AbrirPosicao);
 		}
 
 		void Mapa_OnCameraIdle(object sender, EventArgs e)

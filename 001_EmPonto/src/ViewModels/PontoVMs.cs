@@ -1,5 +1,5 @@
 using Em_Ponto.Common.Models;
-using Em_Ponto.Exceptions;
+using Em_Ponto.Common.Exceptions;
 using Em_Ponto.Models;
 using Em_Ponto.Services;
 using Em_Ponto.Views;
@@ -94,7 +94,7 @@ namespace Em_Ponto.ViewModels
 
             // Other view models broadcast the changed stop number. Only the matching stop is
             // refreshed, by the check in HandlePontoAlterado.
-            MessagingCenter.Subscribe<BaseViewModel, int>(this, Constants.PONTO_ALTERADO, HandlePontoAlterado);
+            MessagingCenter.Subscribe<BaseViewModel, int>(this, MessagingKeys.FAVORITOS_ALTERADOS, HandlePontoAlterado);
         }
 
         private void HandlePontoAlterado(BaseViewModel sender, int numeroPonto)
@@ -333,7 +333,7 @@ namespace Em_Ponto.ViewModels
             // because Favoritos and Mensagem are bound to the UI.
             Task.Run(() => OnPontoHasChanged());
 
-            MessagingCenter.Subscribe<BaseViewModel, int>(this, Constants.PONTO_ALTERADO, OnPontoAlterado);
+            MessagingCenter.Subscribe<BaseViewModel, int>(this, MessagingKeys.FAVORITOS_ALTERADOS, OnPontoAlterado);
         }
 
         void HandleEditarCommand(int numero)

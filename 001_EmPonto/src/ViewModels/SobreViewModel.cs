@@ -6,13 +6,15 @@ using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 
-using Em_Ponto.Resx;
 using Em_Ponto.ViewModels;
 using Em_Ponto.Utils;
 using static Em_Ponto.App;
 
 namespace Em_Ponto.ViewModels
 {
+    // Inside the namespace, so the Strings table here wins over the global Strings namespace.
+    using Em_Ponto.Resx;
+
     /// <summary>
     /// About screen: version text, theme choice and the email, Twitter, rating, more-apps and share
     /// actions.

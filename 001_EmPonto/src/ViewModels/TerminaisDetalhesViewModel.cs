@@ -32,7 +32,7 @@ namespace Em_Ponto.ViewModels
 			ExibirNoMapaCommand = new Command((obj) => CentralizarMapa(Terminal));
 
 			// Only stops belonging to this terminal are refreshed; ids of other stops are ignored.
-			MessagingCenter.Subscribe<BaseViewModel, int>(this, Strings.FavoritoAlterado, (sender, id) =>
+			MessagingCenter.Subscribe<BaseViewModel, int>(this, MessagingKeys.FAVORITOS_ALTERADOS, (sender, id) =>
 			{
 				var pontoAtualizado = Terminal.Pontos.FirstOrDefault(p => p.Id == id);
 

@@ -4,14 +4,15 @@ using System.Linq;
 
 using Xamarin.Forms;
 
-using Em_Ponto.Resx;
 using Em_Ponto.Models;
-using Em_Ponto.DataAccess;
 using Em_Ponto.Services;
 using Em_Ponto.Extensions;
 
 namespace Em_Ponto.ViewModels
 {
+    // Inside the namespace, so the Strings table here wins over the global Strings namespace.
+    using Em_Ponto.Resx;
+
     public class TerminaisViewModel : BaseViewModel
     {
 		public ObservableCollection<TerminalModel> _terminais;
@@ -27,7 +28,7 @@ namespace Em_Ponto.ViewModels
 	    	// The first load runs off the UI thread, so Terminais is null until it finishes.
 	    	Task.Run(ObtenhaTerminais);
 
-			MessagingCenter.Subscribe<BaseViewModel, int>(this, Strings.FavoritoAlterado, (sender, id) =>
+			MessagingCenter.Subscribe<BaseViewModel, int>(this, MessagingKeys.FAVORITOS_ALTERADOS, (sender, id) =>
 			{
 				// Reloads only when the changed favourite is a terminal stop; other stop types
 				// leave the list untouched.

@@ -2,8 +2,6 @@ using Em_Ponto.Controls;
 using Em_Ponto.Controls.Autocomplete;
 using Em_Ponto.Data;
 using Em_Ponto.Services;
-using Em_Ponto.Services.Grvw;
-using Em_Ponto.Tipagens;
 using Em_Ponto.ViewModels;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;

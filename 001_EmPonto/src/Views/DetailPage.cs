@@ -1,9 +1,9 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
+using Em_Ponto.Data;
 using Em_Ponto.ViewModels;
 using static Em_Ponto.ConstFirebaseSetup;
-using Em_Ponto.Tipagens;
 
 namespace Em_Ponto.Views
 {

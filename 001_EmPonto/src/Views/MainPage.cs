@@ -11,8 +11,17 @@ using static Em_Ponto.ConstFirebaseSetup;
 namespace Em_Ponto.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class MainPage : ContentPage
+    public partial class MainPage : TabbedPage
     {
+        /// <summary>
+        /// The view model is the page's BindingContext.
+        /// </summary>
+        public MainViewModel ViewModel
+        {
+            get => BindingContext as MainViewModel;
+            set => BindingContext = value;
+        }
+
         public MainPage()
         {
             InitializeComponent();

@@ -1,5 +1,4 @@
 using Em_Ponto.Controls;
-using Em_Ponto.Tipagens;
 using Em_Ponto.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
