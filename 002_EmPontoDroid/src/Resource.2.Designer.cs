@@ -6,7 +6,6 @@ namespace Em_Ponto.Droid {
     /// <summary>
     ///  Class containing all compiled resources for the application.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
     public partial class Resource {
         
         public partial class Style {

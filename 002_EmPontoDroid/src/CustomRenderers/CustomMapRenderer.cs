@@ -7,7 +7,9 @@ using Android.Gms.Maps.Model;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
+using View = Android.Views.View;
 using Android.Widget;
+using RelativeLayout = Android.Widget.RelativeLayout;
 
 using Em_Ponto.Common.Enum;
 using Em_Ponto.Controls;
@@ -101,12 +103,12 @@ namespace Em_Ponto.Droid.CustomRenderers
 
             int resource = 0;
 
-            // The pin's Address carries the punch type name, and it picks the icon. Any other
-            // value gets the generic register icon.
-            if (pin.Address == EnumTipoPonto.Entrada.ToString()) { resource = Resource.Drawable.ic_entrada; }
-            else if (pin.Address == EnumTipoPonto.Saida.ToString()) { resource = Resource.Drawable.ic_saida; }
-            else if (pin.Address == EnumTipoPonto.Intervalo.ToString()) { resource = Resource.Drawable.ic_intervalo; }
-            else { resource = Resource.Drawable.ic_registro; }
+            // The pin's Address carries the stop kind (PontoModel.Icone), and it picks the icon.
+            // Any other value gets the normal stop icon.
+            if (pin.Address == EnumTipoPonto.Favorito.ToString()) { resource = Resource.Drawable.ic_favorito; }
+            else if (pin.Address == EnumTipoPonto.Terminal.ToString()) { resource = Resource.Drawable.ic_terminal; }
+            else if (pin.Address == EnumTipoPonto.Plataforma_Eixo.ToString()) { resource = Resource.Drawable.ic_plataforma_eixo; }
+            else { resource = Resource.Drawable.ic_ponto; }
             marker.SetIcon(BitmapDescriptorFactory.FromResource(resource));
 
             return marker;
