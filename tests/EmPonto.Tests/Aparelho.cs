@@ -6,6 +6,7 @@ using Location = Xamarin.Essentials.Location;
 using Application = Xamarin.Forms.Application;
 using Em_Ponto.Controls;
 using Em_Ponto.Droid;
+using Em_Ponto.ViewModels;
 using Em_Ponto.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -53,7 +54,8 @@ namespace Em_Ponto.Tests
             preparar?.Invoke();
 
             Android.App.Lancador.Iniciar(typeof(MainActivity).Assembly);
-            Assert.True(ThreadPrincipal.Aguardar());
+            Assert.True(ThreadPrincipal.Aguardar(() => ((FavoritosViewModel)Aba<FavoritosPage>().BindingContext).Favoritos != null
+                && ((TerminaisViewModel)Aba<TerminaisPage>().BindingContext).Terminais != null));
             return (App)Application.Current;
         }
 

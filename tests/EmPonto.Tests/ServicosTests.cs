@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Em_Ponto.Tests
 {
+    [Collection("Aparelho")]
     public class ServicosTests
     {
         public ServicosTests() => Assert.NotNull(SiteDeTeste.Endereco);

@@ -75,6 +75,9 @@ namespace Em_Ponto.Views
                 ((MainViewModel)ViewModel).NewSource(e);
             });
 
+            // "Show on map" pops to this root; the map tab comes forward.
+            MessagingCenter.Subscribe<BaseViewModel, Xamarin.Forms.Maps.Position>(this, MessagingKeys.CENTRALIZAR_MAPA, (sender, posicao) => CurrentPage = Children[0]);
+
             MessagingCenter.Unsubscribe<Application>(this, THEME_CHANGED);
             MessagingCenter.Subscribe<Application>(this, THEME_CHANGED, async (app) =>
             {
