@@ -18,6 +18,7 @@ namespace Em_Ponto.Controls
             imagem.BorderWidth = 1;
             imagem.CornerRadius = CornerRadius;
             imagem.SizeChanged += Imagem_SizeChanged;
+            Imagem_SizeChanged(imagem, System.EventArgs.Empty);
         }
 
         protected override void OnDetachingFrom(ImageButton imagem)
