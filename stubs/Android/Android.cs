@@ -74,7 +74,6 @@ namespace Android.App
     public class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
-        public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
@@ -104,8 +103,6 @@ namespace Android.App
     /// </summary>
     public static class Lancador
     {
-        public static Activity Atual { get; private set; }
-
         /// <summary>Starts the activity marked MainLauncher in the assembly.</summary>
         public static Activity Iniciar(Assembly aplicativo) =>
             Iniciar(aplicativo.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true));
@@ -113,11 +110,7 @@ namespace Android.App
         public static Activity Iniciar(Type tipo)
         {
             var atividade = (Activity)Activator.CreateInstance(tipo);
-            ThreadPrincipal.Executar(() =>
-            {
-                Atual = atividade;
-                atividade.Executar();
-            });
+            ThreadPrincipal.Executar(atividade.Executar);
             return atividade;
         }
     }

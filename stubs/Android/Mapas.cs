@@ -31,7 +31,6 @@ namespace Xamarin.Forms.Maps.Android
         }
 
         protected GoogleMap NativeMap { get; private set; }
-        public GoogleMap Mapa => NativeMap;
         public IReadOnlyDictionary<Pin, MarkerOptions> Marcadores => _marcadores;
         /// <summary>Where the camera is.</summary>
         public MapSpan Camera { get; private set; }

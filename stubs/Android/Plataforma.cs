@@ -31,11 +31,8 @@ namespace Xamarin.Forms
 
     public static class Forms
     {
-        public static Context Context { get; private set; }
-
         public static void Init(Context activity, Android.OS.Bundle bundle)
         {
-            Context = activity;
             Device.PlatformServices = new Platform.Android.ServicosDaPlataforma();
             Device.Info = new Platform.Android.InfoDoAparelho();
             DependencyService.Register<ISystemResourcesProvider, Platform.Android.RecursosDoSistema>();
@@ -281,7 +278,6 @@ namespace Xamarin.Forms.Platform.Android
         public string Titulo { get; set; }
         public string Mensagem { get; set; }
         public List<string> Botoes { get; set; }
-        public string Resposta { get; set; }
     }
 
     /// <summary>The phone's screen: the shown pages, their renderers and the dialogs.</summary>
@@ -322,7 +318,7 @@ namespace Xamarin.Forms.Platform.Android
         static string Responder(string titulo, string mensagem, IEnumerable<string> botoes)
         {
             Respostas.TryDequeue(out var resposta);
-            Dialogos.Enqueue(new Dialogo { Titulo = titulo, Mensagem = mensagem, Botoes = botoes.Where(x => x != null).ToList(), Resposta = resposta });
+            Dialogos.Enqueue(new Dialogo { Titulo = titulo, Mensagem = mensagem, Botoes = botoes.Where(x => x != null).ToList() });
             return resposta;
         }
 

@@ -74,8 +74,6 @@ namespace Em_Ponto.Stubs.Site
             return endereco;
         }
 
-        public void Parar() => _listener.Close();
-
         async Task Atender()
         {
             while (_listener.IsListening)
