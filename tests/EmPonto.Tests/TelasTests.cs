@@ -125,6 +125,15 @@ namespace Em_Ponto.Tests
             var vm = AbrirPonto(1001);
             Assert.StartsWith("Não é possível atualizar os horários agora.", vm.Mensagem);
             Assert.Equal(DateTime.MinValue, vm.HorarioConsulta);
+
+            Aparelho.Tocar(() => vm.FavoritarCommand.Execute(null), () => Aparelho.PaginaAtual is FavoritoPage);
+            var favorito = (FavoritoViewModel)Aparelho.PaginaAtual.BindingContext;
+            Aparelho.Tocar(() => { Aparelho.PaginaAtual.FindByName<CustomEntry>("FavoritoEntry").Text = "Casa"; favorito.SalvarCommand.Execute(null); },
+                () => Aparelho.PaginaAtual is DetalhesPontoPage);
+            Assert.Equal("Casa", App.DataBase.Favoritos.Get(1001).Apelido);
+            Assert.Equal("1001 - Casa", Aparelho.PaginaAtual.Title);
+            Assert.StartsWith("Não é possível atualizar os horários agora.", vm.Mensagem);
+            Assert.Empty(ThreadPrincipal.Erros);
         }
 
         [Fact]

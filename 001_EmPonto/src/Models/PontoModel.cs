@@ -11,7 +11,7 @@ namespace Em_Ponto.Models
     {
         private bool _favorito;
         private PontoLocalizacao _localizacao;
-        private List<HorarioModel> _horarios;
+        private List<HorarioModel> _horarios = new List<HorarioModel>();
 
         public PontoModel()
         {
