@@ -61,6 +61,7 @@ namespace Xamarin.Essentials
 
     public class Placemark
     {
+        public string AdminArea { get; set; }
         public string SubAdminArea { get; set; }
     }
 
@@ -87,6 +88,8 @@ namespace Xamarin.Essentials
         public static void BeginInvokeOnMainThread(Action action) => Xamarin.Forms.Device.BeginInvokeOnMainThread(action);
 
         public static Task InvokeOnMainThreadAsync(Action action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(action);
+
+        public static Task<T> InvokeOnMainThreadAsync<T>(Func<T> func) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(func);
     }
 
     public static class Launcher

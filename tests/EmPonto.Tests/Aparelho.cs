@@ -45,7 +45,7 @@ namespace Em_Ponto.Tests
             Geolocation.Falha = null;
             Geolocation.UltimaConhecida = null;
             Geolocation.Atual = new Location(Goiania.Latitude, Goiania.Longitude);
-            Geocoding.Locais = new List<Placemark> { new Placemark { SubAdminArea = "GO" } };
+            Geocoding.Locais = new List<Placemark> { new Placemark { AdminArea = "GO", SubAdminArea = "Goiânia" } };
             Plataforma.Respostas.Clear();
             Plataforma.Dialogos.Clear();
             Plataforma.Propriedades.Clear();

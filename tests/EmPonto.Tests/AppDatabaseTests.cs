@@ -28,6 +28,10 @@ namespace Em_Ponto.Tests
             banco.Pontos.Delete(45001);
             var segundo = new AppDatabase(_arquivo);
             Assert.Null(segundo.Pontos.Get(45001));
+
+            var danificado = _arquivo + ".danificado";
+            File.WriteAllBytes(danificado, new byte[16384]);
+            Assert.Throws<LiteException>(() => new AppDatabase(danificado));
         }
     
         [Fact]

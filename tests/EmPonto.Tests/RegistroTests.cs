@@ -39,6 +39,7 @@ namespace Em_Ponto.Tests
             Aparelho.Iniciar();
             var pagina = Abrir<DetailPage>(new DetailRegistroViewModel());
             var gdMap = pagina.FindByName<Image>("gdMap");
+            Assert.Same(pagina.ViewModel, gdMap.BindingContext);
 
             Aparelho.Tocar(() => MessagingCenter.Send(Aparelho.Principal, SETUP_USER_LAYOUT, Registro("mapa7.png")));
             Assert.Equal("mapa7.png", ((FileImageSource)pagina.ViewModel.MapSource).File);

@@ -71,6 +71,10 @@ namespace Em_Ponto.Tests
 
             Aparelho.Tocar(() => RenderizadorDoMapa.TocarJanela(Map.Pins.Single(x => x.Label == "45001")), () => Aparelho.PaginaAtual is DetalhesPontoPage);
             Assert.Equal(45001, Pagina<DetalhesPontoPage>().ViewModel.Ponto.Id);
+
+            var semRegiaoVisivel = new CustomMap();
+            var vm = ThreadPrincipal.Executar(() => new MapaViewModel(semRegiaoVisivel));
+            Aparelho.Tocar(() => semRegiaoVisivel.SendOnCameraIdle(), () => vm.Pins.Count == 9);
         }
 
         [Fact]
@@ -85,7 +89,7 @@ namespace Em_Ponto.Tests
             Assert.True(Map.IsShowingUser);
             Assert.Empty(Aparelho.Dialogos);
 
-            Aparelho.Iniciar(() => Geocoding.Locais[0].SubAdminArea = "Lisboa");
+            Aparelho.Iniciar(() => Geocoding.Locais[0].AdminArea = "Lisboa");
             Assert.Equal(Resources.Resource.SemEmPontoNaCidade, Aparelho.Dialogos.Single().Mensagem);
 
             Aparelho.Iniciar(() => Geolocation.Falha = new FeatureNotSupportedException());
@@ -296,6 +300,18 @@ namespace Em_Ponto.Tests
             botoes = Aparelho.Aba<SobrePage>().Descendants().OfType<SobreButton>().ToList();
             Tocar(0);
             Assert.Equal(new[] { "Claro", "Escuro", "Cancelar" }, Aparelho.Dialogos.Single().Botoes);
+        }
+
+        [Fact]
+        public void Controles_TituloDaSecaoEItensDoFlexLayoutPostosDepois()
+        {
+            Aparelho.Iniciar();
+            var secao = new Section { Title = "Linhas" };
+            Assert.True(secao._Title.IsVisible);
+
+            var flex = new FlexLayoutBase { ItemsSource = new[] { "001", "002" } };
+            flex.ItemTemplate = new DataTemplate(() => new Label());
+            Assert.Equal(new[] { "001", "002" }, flex.Children.Select(x => x.BindingContext));
         }
 
         [Theory]

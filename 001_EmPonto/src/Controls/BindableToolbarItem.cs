@@ -43,9 +43,11 @@ namespace Em_Ponto.Controls
             {
                 _ = MainThread.InvokeOnMainThreadAsync(async () =>
                 {
-                    // Removal runs 100 ms after the change; adding is not delayed.
+                    // Removal runs 100 ms after the change, unless the item was made visible again
+                    // meanwhile; adding is not delayed.
                     await Task.Delay(100);
-                    tbiList.Remove(tbi);
+                    if (!tbi.IsVisible)
+                        tbiList.Remove(tbi);
                 });
             }
         }

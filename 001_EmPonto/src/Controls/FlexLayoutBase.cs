@@ -23,7 +23,11 @@ namespace Em_Ponto.Controls
             set => SetValue(DireScrollProperty, value);
         }
 
-        public DataTemplate ItemTemplate { get; set; }
+        DataTemplate _itemTemplate;
+        /// <summary>
+        /// Setting the template rebuilds the children, so it may come before or after ItemsSource.
+        /// </summary>
+        public DataTemplate ItemTemplate { get => _itemTemplate; set { _itemTemplate = value; SetChildren(); } }
 
         public static readonly BindableProperty ItemsSourceProperty =
          BindableProperty.Create(nameof(ItemsSource), typeof(IList), typeof(FlexLayoutBase), null, propertyChanged: (bindable, oldvalue, newvalue) => ((FlexLayoutBase)bindable).ItemsSourceChanged((IList)oldvalue, (IList)newvalue));
@@ -43,8 +47,9 @@ namespace Em_Ponto.Controls
             if (oldvalue == newvalue)
                 return;
 
-            // The handler is never detached from the old list, so earlier lists keep referencing
-            // this layout.
+            // The handler is detached from the old list, so earlier lists don't keep this layout.
+            if (oldvalue is INotifyCollectionChanged)
+                (oldvalue as INotifyCollectionChanged).CollectionChanged -= OnCollectionChanged;
             if (newvalue is INotifyCollectionChanged)
                 (newvalue as INotifyCollectionChanged).CollectionChanged += OnCollectionChanged;
 

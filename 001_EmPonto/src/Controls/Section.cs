@@ -17,7 +17,7 @@ namespace Em_Ponto.Controls
         public Button _Title;
         public Button _EditButton;
         public static readonly BindableProperty TitleProperty =
-            BindableProperty.Create(nameof(Title), typeof(string), typeof(Section), null);
+            BindableProperty.Create(nameof(Title), typeof(string), typeof(Section), null, propertyChanged: (bindable, oldValue, newValue) => ((Section)bindable).OnPropertyChanged(nameof(TitleIsNotNull)));
 
         public static readonly BindableProperty TitleFontSizeProperty =
             BindableProperty.Create(nameof(TitleFontSize), typeof(double), typeof(Section), 12.0);
@@ -101,7 +101,8 @@ namespace Em_Ponto.Controls
             _Title.SetBinding(Button.FontSizeProperty, new Binding(nameof(TitleFontSize), source: this));
             _Title.SetBinding(Button.TextColorProperty, new Binding(nameof(TitleFontColor), source: this));
             _Title.SetBinding(Button.FontFamilyProperty, new Binding(nameof(TitleFontFamily), source: this));
-            // Hidden while Title is null, empty or whitespace.
+            // Hidden while Title is null, empty or whitespace; each change of Title notifies
+            // TitleIsNotNull.
             _Title.SetBinding(IsVisibleProperty, new Binding(nameof(TitleIsNotNull), source: this));
         }
 

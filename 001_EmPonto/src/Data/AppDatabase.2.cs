@@ -41,6 +41,10 @@ namespace Em_Ponto.Data
             }
             catch (Exception)
             {
+                // The file is let go and the error reaches the caller, so no half-built database
+                // is handed out; the next open runs the migration again.
+                _db?.Dispose();
+                throw;
             }
         }
 

@@ -27,8 +27,8 @@ namespace Em_Ponto.ViewModels
             if (View == null)
                 await NavigationView();
 
-            // When View is still null, the null-conditional produces a null task.
-            await View?.ViewModel.NavigateTo(viewModel);
+            // When View is still null, there is nothing to navigate.
+            await (View?.ViewModel.NavigateTo(viewModel) ?? Task.CompletedTask);
         }
 
         public async Task NavigationView()

@@ -152,9 +152,9 @@ namespace Em_Ponto.ViewModels
 			finally
 			{
 				// Runs in finally so the warning also shows when geocoding throws or no location
-				// was found; a null placemark or null SubAdminArea is never in the list, so it
-				// counts as not covered.
-				if (!LocaisAtendidos.Contains(placemark?.SubAdminArea))
+				// was found; a null placemark or null AdminArea (the state) is never in the list, so
+				// it counts as not covered.
+				if (!LocaisAtendidos.Contains(placemark?.AdminArea))
 					await DisplayAlert(Resources.Resource.AtencaoTitulo, Resources.Resource.SemEmPontoNaCidade, Resources.Resource.TextoOk);
 			}
 		}
@@ -229,10 +229,10 @@ namespace Em_Ponto.ViewModels
 				{
 					Mensagem = Resources.Resource.CarregandoPontos;
 
-					// Pins is passed so the query can take the stops already shown into account,
-					// so panning within the same area adds to the collection instead of rebuilding
-					// it.
-					var pontos = App.DataBase.Pontos.GetByVisibleRegion(_mapa.VisibleRegion, Pins);
+					// A copy of Pins, taken on the main thread, is passed so the query can take the
+					// stops already shown into account, so panning within the same area adds to the
+					// collection instead of rebuilding it.
+					var pontos = App.DataBase.Pontos.GetByVisibleRegion(region, await MainThread.InvokeOnMainThreadAsync(() => Pins.ToList()));
 
 					await MainThread.InvokeOnMainThreadAsync(() =>
 					{

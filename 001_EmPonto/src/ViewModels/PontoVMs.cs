@@ -219,7 +219,7 @@ namespace Em_Ponto.ViewModels
                     App.DataBase.Pontos.Save(Ponto.Localizacao);
                 }
 
-                HandleHorarios(pontoHorario.Horarios?.Select(horario => new HorarioModel(horario)).ToList());
+                HandleHorarios(pontoHorario?.Horarios?.Select(horario => new HorarioModel(horario)).ToList() ?? new List<HorarioModel>());
 
                 if (pontoHorario?.Horarios == null || !pontoHorario.Horarios.Any())
                 {

@@ -41,6 +41,9 @@ namespace Em_Ponto.Views
         /// <inheritdoc/>
         protected override void OnBindingContextChanged()
         {
+            // The base hands the context on to the popup's child views.
+            base.OnBindingContextChanged();
+
             if (BindingContext == null)
                 return;
             // A non-null BindingContext must be castable to T.

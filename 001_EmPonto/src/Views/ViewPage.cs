@@ -23,8 +23,8 @@ namespace Em_Ponto.Views
             {
                 try
                 {
-                    // Every failure here, including the rethrow below, ends in the outer empty
-                    // catch.
+                    // Every failure here, including the rethrow below, ends in the outer catch, which
+                    // falls back to the white profile icon when no image was set.
                     var userImage = await DevServices.GetUserImage();
 
                     if (userImage != null)
@@ -52,7 +52,7 @@ namespace Em_Ponto.Views
                 }
                 catch (Exception)
                 {
-
+                    imageToolbar.Source = imageToolbar.Source ?? "perfil_branco.png";
                 }
             });
 
