@@ -153,6 +153,11 @@ namespace Android.Views
 
         /// <summary>Called by the platform when the view is laid out.</summary>
         public void Dispor() => LayoutChange?.Invoke(this, new LayoutChangeEventArgs());
+
+        /// <summary>Called by the platform when the view is destroyed.</summary>
+        public void Dispose() => Dispose(true);
+
+        protected virtual void Dispose(bool disposing) { }
     }
 
     public interface IViewParent { }

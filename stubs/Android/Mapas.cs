@@ -59,6 +59,13 @@ namespace Xamarin.Forms.Maps.Android
 
         protected virtual void OnMapReady(GoogleMap map) { }
 
+        /// <summary>A destroyed renderer lets go of its map.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            NativeMap = null;
+            base.Dispose(disposing);
+        }
+
         protected virtual MarkerOptions CreateMarker(Pin pin) =>
             new MarkerOptions().SetPosition(new LatLng(pin.Position.Latitude, pin.Position.Longitude)).SetTitle(pin.Label);
 

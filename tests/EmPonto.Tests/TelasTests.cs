@@ -279,8 +279,10 @@ namespace Em_Ponto.Tests
             Assert.Contains(pagina.Descendants().OfType<Label>(), x => x.Text == AppInfo.VersionString);
             Assert.Equal(6, botoes.Count);
 
+            ThreadPrincipal.Executar(() => RenderizadorDoMapa.Dispose());
             Plataforma.Respostas.Enqueue("Escuro");
             Tocar(0);
+            Assert.Empty(ThreadPrincipal.Erros);
             Assert.Equal(new[] { "Claro", "Escuro", "Padrão", "Cancelar" }, Aparelho.Dialogos.Single().Botoes);
             Assert.Equal(OSAppTheme.Dark, Application.Current.UserAppTheme);
             Assert.Equal((int)OSAppTheme.Dark, Application.Current.Properties[ConstFirebaseSetup.TEMA_TYPE]);

@@ -28,10 +28,11 @@ namespace Em_Ponto.Droid.CustomRenderers
         public CustomMapRenderer(Context context) : base(context)
         {
             // The map style is reloaded whenever the app sends ThemeChanged, so the map follows
-            // light or dark mode while open.
+            // light or dark mode while open; before the map is ready, OnMapReady sets it.
             MessagingCenter.Subscribe<App>(this, "ThemeChanged", (app) =>
             {
-                UpdateMapTheme();
+                if (NativeMap != null)
+                    UpdateMapTheme();
             });
 
             this.LayoutChange += CustomMapRenderer_LayoutChange;
@@ -45,6 +46,14 @@ namespace Em_Ponto.Droid.CustomRenderers
             {
                 PositionMyLocation();
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                MessagingCenter.Unsubscribe<App>(this, "ThemeChanged");
+
+            base.Dispose(disposing);
         }
 
         protected override void OnMapReady(GoogleMap map)
@@ -91,6 +100,8 @@ namespace Em_Ponto.Droid.CustomRenderers
             }
             catch (Exception)
             {
+                // The zoom buttons may not exist yet: the next layout change tries again.
+                location_button = null;
             }
         }
 
