@@ -125,9 +125,8 @@ namespace Em_Ponto.Common.Services
         {
             List<string> linhas = new List<string>();
             Match matchLinhasPorPonto = Regex.Match(erg, regexLinhasPorPonto);
-            // Groups.Count is at least 1 even when there is no match. In that case the last group
-            // is empty and the result is a list holding one empty string.
-            if (matchLinhasPorPonto.Groups.Count > 0)
+            // A page with no lines gives an empty list.
+            if (matchLinhasPorPonto.Success)
             {
                 // The captured text is split on commas and each part is trimmed. For example,
                 // "001, 002" gives ["001", "002"].
