@@ -18,23 +18,23 @@ namespace  Em_Ponto
         /// Created lazily with double-checked locking, so only one AppDatabase instance is ever
         /// built even when first reached from several threads.
         /// </summary>
-        static AppDatabase ad;
-        static readonly object adLock = new object();
+        static AppDatabase database;
+        static readonly object databaseLock = new object();
         public static AppDatabase DataBase
         {
             get
             {
-                if (ad == null)
+                if (database == null)
                 {
-                    lock (adLock)
+                    lock (databaseLock)
                     {
-                        if (ad == null)
+                        if (database == null)
                         {
-                            ad = new AppDatabase(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), DATABASE_NAME));
+                            database = new AppDatabase(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), DATABASE_NAME));
                         }
                     }
                 }
-                return ad;
+                return database;
             }
         }
 
@@ -51,16 +51,12 @@ namespace  Em_Ponto
             // by this call also reaches subscribers.
             SetTema(GetTema());
 
-            var View = new MainPage();
-
             // The navigation bar color is read from application resources, so the key must exist
             // there or the indexer throws.
-            var navPage = new CustomNavigationPage(View)
+            MainPage = new CustomNavigationPage(new MainPage())
             {
                 BackgroundColor = (Color)Resources[CORES_COR_PADRAO_NAV],
             };
-
-            MainPage = navPage;
         }
 
         protected override void OnStart()

@@ -16,12 +16,12 @@ namespace Em_Ponto.Data
         {
             using (var db = new LiteDatabase(_conn))
             {
-                var cols = db.GetCollection<Ronco>();
+                var roncos = db.GetCollection<Ronco>();
                 // A unique index on Id is ensured on every upsert.
-                cols.EnsureIndex(x => x.Id, true);
+                roncos.EnsureIndex(x => x.Id, true);
                 // Returns true when a new document was inserted and false when an existing one was
                 // updated.
-                return cols.Upsert(obj);
+                return roncos.Upsert(obj);
             }
         }
 
@@ -31,9 +31,8 @@ namespace Em_Ponto.Data
             {
                 // Loads the whole collection and then filters in memory; returns null when the id
                 // is absent.
-                var cols = db.GetCollection<Ronco>().Query().ToList();
-                var col = cols.FirstOrDefault(x => x.Id == id);
-                return col;
+                var roncos = db.GetCollection<Ronco>().Query().ToList();
+                return roncos.FirstOrDefault(x => x.Id == id);
             }
         }
 
@@ -42,8 +41,7 @@ namespace Em_Ponto.Data
             using (var db = new LiteDatabase(_conn))
             {
                 // Newest first, ordered by descending Id.
-                var cols = db.GetCollection<Ronco>().Query().OrderByDescending(x => x.Id).ToList();
-                return cols;
+                return db.GetCollection<Ronco>().Query().OrderByDescending(x => x.Id).ToList();
             }
         }
 
@@ -51,13 +49,12 @@ namespace Em_Ponto.Data
         {
             using (var db = new LiteDatabase(_conn))
             {
-                var cols = db.GetCollection<Ronco>().Query().ToList();
-                var col = cols.FirstOrDefault(x => x.Id == id);
+                var roncos = db.GetCollection<Ronco>().Query().ToList();
+                var ronco = roncos.FirstOrDefault(x => x.Id == id);
                 // The delete runs only when the id exists; missing ids are silently ignored.
-                if (col != null)
+                if (ronco != null)
                 {
-                    var colDel = db.GetCollection<Ronco>();
-                    colDel.Delete(id);
+                    db.GetCollection<Ronco>().Delete(id);
                 }
             }
         }

@@ -10,8 +10,8 @@ namespace Em_Ponto.Data
 {
     public partial class AppDatabase
     {
-        private const int DatabaseVersion = 4;
-        private const int DatabaseVersion2 = 5;
+        private const int StringPinnedLinesVersion = 4;
+        private const int DatabaseVersion = 5;
         private readonly LiteDatabase _db;
 
         public readonly PontoRepository Pontos;
@@ -32,11 +32,11 @@ namespace Em_Ponto.Data
 
                 // Any stored version below 5 reloads the stops and runs the migration. Stamping
                 // version 5 afterwards makes it run only once.
-                if (_db.UserVersion < DatabaseVersion2)
+                if (_db.UserVersion < DatabaseVersion)
                 {
                     LimparPontos();
                     Up5();
-                    _db.UserVersion = DatabaseVersion2;
+                    _db.UserVersion = DatabaseVersion;
                 }
             }
             catch (Exception)
@@ -53,25 +53,24 @@ namespace Em_Ponto.Data
             // The collection is dropped before the bundled stops are saved, so stops no longer in
             // the file do not remain.
             _db.DropCollection(PontoRepository.NomeColecao);
-            var pontos = ObterPontos();
-            Pontos.Save(pontos);
+            Pontos.Save(ObterPontos());
         }
 
         private void Up5()
         {
             // Only databases older than version 4 need their pinned lines rewritten as strings.
             // The check reads UserVersion before it is set to 5.
-            if (_db.UserVersion < DatabaseVersion)
+            if (_db.UserVersion < StringPinnedLinesVersion)
             {
                 var favoritos = Favoritos.Collection.Query().Where(f => f.LinhasPinadas.Count > 0).ToDocuments();
                 foreach (var favorito in favoritos)
                 {
                     // Works on raw documents, so stored values of any type can be converted
                     // regardless of the typed model.
-                    var pontos = favorito[nameof(FavoritoModel.LinhasPinadas)].AsArray;
+                    var linhas = favorito[nameof(FavoritoModel.LinhasPinadas)].AsArray;
 
-                    for (var i = 0; i < pontos.Count; i++)
-                        pontos[i] = Convert.ToString(pontos[i].ToString());
+                    for (var i = 0; i < linhas.Count; i++)
+                        linhas[i] = Convert.ToString(linhas[i].ToString());
 
                     Favoritos.Save(favorito);
                 }
@@ -87,8 +86,7 @@ namespace Em_Ponto.Data
                 var serializer = new Newtonsoft.Json.JsonSerializer();
                 serializer.Converters.Add(new PontoLocalizacaoConverter());
                 // The converter is needed to map the file's stop records onto PontoLocalizacao.
-                var pontos = serializer.Deserialize<ConsultaPontos>(reader);
-                return pontos.Pontos;
+                return serializer.Deserialize<ConsultaPontos>(reader).Pontos;
             }
         }
     }
