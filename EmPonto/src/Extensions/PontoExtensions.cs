@@ -7,7 +7,7 @@ namespace Em_Ponto.Extensions
 {
     public static class PontoExtensions
     {
-        private static readonly Dictionary<string, string> ListaRegex = new Dictionary<string, string>
+        private static readonly Dictionary<string, string> VariantesNomeTerminal = new Dictionary<string, string>
         {
             {"NCI/CENTRO MULTIUSO", "NCI/CENTRO MULTIUSO"},
             {"INHAäéMA", "INHAäéMA"},
@@ -40,7 +40,7 @@ namespace Em_Ponto.Extensions
         {
             // The first entry whose key appears anywhere in the address wins, and its value is the
             // normalised name. Several spelling variants map to one name.
-            var endereco = ListaRegex.FirstOrDefault(x => plataforma.Endereco.Contains(x.Key)).Value;
+            var endereco = VariantesNomeTerminal.FirstOrDefault(x => plataforma.Endereco.Contains(x.Key)).Value;
 
             // No dictionary entry matched, so fall back to a fixed list of terminal names.
             if (string.IsNullOrEmpty(endereco))

@@ -23,7 +23,7 @@ namespace Em_Ponto.Helpers
                 };
 
                 // The result is not awaited, so the caller does not wait for the user's answer.
-                var result = stacklayout.DisplayAlert(titulo, mensagem, buttonSim, buttonNao, false, customView);
+                _ = stacklayout.DisplayAlert(titulo, mensagem, buttonSim, buttonNao, false, customView);
             }
 
             return s;

@@ -16,7 +16,7 @@ namespace Em_Ponto.Helpers
         /// Looks the command up by property name through reflection on each click, so it follows a
         /// changed BindingContext.
         /// </summary>
-        public static void BindCommand(this Button button, string commandName, bool hideIfNoBoundCommmand = false)
+        public static void BindCommand(this Button button, string commandName, bool hideIfNoBoundCommand = false)
         {
             button.Clicked += (sender, e) =>
             {
@@ -41,7 +41,7 @@ namespace Em_Ponto.Helpers
             };
 
             // Visibility is decided once, from the BindingContext present at call time.
-            if (hideIfNoBoundCommmand && button.BindingContext != null)
+            if (hideIfNoBoundCommand && button.BindingContext != null)
             {
                 Type t = button.BindingContext.GetType();
                 foreach (PropertyInfo prop in t.GetProperties())
@@ -96,13 +96,13 @@ namespace Em_Ponto.Helpers
         /// </summary>
         public static double Distance(this Position s1, Position s2)
         {
-            var d1 = s1.Latitude * (Math.PI / 180.0);
-            var num1 = s1.Longitude * (Math.PI / 180.0);
-            var d2 = s2.Latitude * (Math.PI / 180.0);
-            var num2 = s2.Longitude * (Math.PI / 180.0) - num1;
-            var d3 = Math.Pow(Math.Sin((d2 - d1) / 2.0), 2.0) + Math.Cos(d1) * Math.Cos(d2) * Math.Pow(Math.Sin(num2 / 2.0), 2.0);
+            var latitude1 = s1.Latitude * (Math.PI / 180.0);
+            var longitude1 = s1.Longitude * (Math.PI / 180.0);
+            var latitude2 = s2.Latitude * (Math.PI / 180.0);
+            var diferencaLongitude = s2.Longitude * (Math.PI / 180.0) - longitude1;
+            var haversine = Math.Pow(Math.Sin((latitude2 - latitude1) / 2.0), 2.0) + Math.Cos(latitude1) * Math.Cos(latitude2) * Math.Pow(Math.Sin(diferencaLongitude / 2.0), 2.0);
 
-            return Math.Abs(Math.Round(Math.Atan2(Math.Sqrt(d3), Math.Sqrt(1.0 - d3)) * 2.0 * 6371 * 1000, 2));
+            return Math.Abs(Math.Round(Math.Atan2(Math.Sqrt(haversine), Math.Sqrt(1.0 - haversine)) * 2.0 * 6371 * 1000, 2));
         }
 
         public static ContentPage Remove(this ContentPage s, StackLayout main)
@@ -131,16 +131,16 @@ namespace Em_Ponto.Helpers
         /// </summary>
         public static bool IsNotInTheLayout(this IEnumerable s, View view)
         {
-            if (view is Layout viewDresser)
+            if (view is Layout layout)
             {
-                var viewChildren = viewDresser.Children;
+                var viewChildren = layout.Children;
 
                 foreach (object nodeChild in s)
                 {
                     if (!(nodeChild is Element element))
                         continue;
 
-                    if (viewChildren.Contains((Element)nodeChild))
+                    if (viewChildren.Contains(element))
                         return false;
                 }
 
@@ -155,9 +155,7 @@ namespace Em_Ponto.Helpers
         /// </summary>
         public static DataTemplate CreateTemplateSelector(this Enum e, Type type)
         {
-            var isEnum = type.IsEnum;
-
-            if (!isEnum)
+            if (!type.IsEnum)
                 throw new Exception("Tipo não é formato enum");
 
             return new DataTemplate(type);

@@ -16,9 +16,7 @@ namespace Em_Ponto.Services
             if (string.IsNullOrWhiteSpace(linha) || !IsConnected)
                 return null;
 
-            var frequencia = await ServicoLinha.ObterFrequencia(linha);
-
-            return frequencia;
+            return await ServicoLinha.ObterFrequencia(linha);
         }
     }
 }

@@ -16,9 +16,7 @@ namespace Em_Ponto.Services
             if (numeroPonto <= 0 || !IsConnected)
                 return null;
 
-            var horarios = await ServicoPonto.ObterHorarios(numeroPonto);
-
-            return horarios;
+            return await ServicoPonto.ObterHorarios(numeroPonto);
         }
 
         public async Task<PontoLocalizacao> ObterLocalizacaoAsync(int numeroPonto)
@@ -28,9 +26,7 @@ namespace Em_Ponto.Services
             if (numeroPonto <= 0 || !IsConnected)
                 return null;
 
-            var localizacao = await ServicoPonto.ObterLocalizacaoAsync(numeroPonto);
-
-            return localizacao;
+            return await ServicoPonto.ObterLocalizacaoAsync(numeroPonto);
         }
     }
 }
