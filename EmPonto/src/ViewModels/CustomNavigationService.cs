@@ -8,7 +8,7 @@ namespace Em_Ponto.ViewModels
 {
     public class CustomNavigationService : ICustomNavigationService
     {
-        MainPage View;
+        MainPage _mainPage;
         BaseViewModel _viewModelInicial;
 
         /// <summary>
@@ -22,13 +22,13 @@ namespace Em_Ponto.ViewModels
         public async Task NavigateTo<T>(T viewModel) where T : BaseViewModel
         {
             // Only the root of the navigation stack is checked for a MainPage.
-            View = Application.Current.MainPage.Navigation.NavigationStack[0] as MainPage;
+            _mainPage = Application.Current.MainPage.Navigation.NavigationStack[0] as MainPage;
 
-            if (View == null)
+            if (_mainPage == null)
                 await NavigationView();
 
-            // When View is still null, there is nothing to navigate.
-            await (View?.ViewModel.NavigateTo(viewModel) ?? Task.CompletedTask);
+            // When _mainPage is still null, there is nothing to navigate.
+            await (_mainPage?.ViewModel.NavigateTo(viewModel) ?? Task.CompletedTask);
         }
 
         public async Task NavigationView()
@@ -44,31 +44,27 @@ namespace Em_Ponto.ViewModels
                 return;
             }
 
-            var list = nav.Navigation.NavigationStack as System.Collections.IEnumerable;
-            if (list != null)
-            {
-                // Existing view models are flagged as closed before the stack is popped.
-                foreach (var page in list)
-                    if (page is ContentPage contentpage)
-                        if (contentpage.BindingContext is BaseViewModel vm)
-                            vm.InternalClosed = true;
-            }
+            // Existing view models are flagged as closed before the stack is popped.
+            foreach (var page in nav.Navigation.NavigationStack)
+                if (page is ContentPage contentpage)
+                    if (contentpage.BindingContext is BaseViewModel vm)
+                        vm.InternalClosed = true;
 
 
-            View = new MainPage();
+            _mainPage = new MainPage();
 
             // Pops without animation before rebinding the background to the new view.
             await nav.Navigation.PopToRootAsync(false);
 
-            nav.SetBinding(Page.BackgroundColorProperty, new Binding(nameof(View.BackgroundColor), source: View));
+            nav.SetBinding(Page.BackgroundColorProperty, new Binding(nameof(_mainPage.BackgroundColor), source: _mainPage));
 
-            NavigationPage.SetHasNavigationBar(View, false);
-            NavigationPage.SetBackButtonTitle(View, "");
+            NavigationPage.SetHasNavigationBar(_mainPage, false);
+            NavigationPage.SetBackButtonTitle(_mainPage, "");
 
-            ResetView(View.ViewModel);
+            ResetView(_mainPage.ViewModel);
 
             if (_viewModelInicial != null)
-                await View.ViewModel.NavigateTo(_viewModelInicial);
+                await _mainPage.ViewModel.NavigateTo(_viewModelInicial);
         }
 
         private void ResetView<T>(T viewModel) where T : BaseViewModel

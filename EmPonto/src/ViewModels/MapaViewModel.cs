@@ -102,14 +102,14 @@ namespace Em_Ponto.ViewModels
 
 					var geoLocationRequest = new GeolocationRequest(GeolocationAccuracy.High, TimeSpan.FromSeconds(15));
 
-					var location2 = await Geolocation.GetLocationAsync(geoLocationRequest);
-					if (location2 != null)
+					var preciseLocation = await Geolocation.GetLocationAsync(geoLocationRequest);
+					if (preciseLocation != null)
 					{
-						MoverPara(location2);
+						MoverPara(preciseLocation);
 						_mapa.IsShowingUser = true;
 					}
 
-					await AlterarCidade(location2);
+					await AlterarCidade(preciseLocation);
 				}
 
 				catch (FeatureNotSupportedException)

@@ -159,9 +159,9 @@ namespace Em_Ponto.ViewModels
             {
                 // If the user declines, nothing is saved, but the list below is still re-sorted
                 // with the current pins.
-                var removerLinhas = await DisplayAlert("Deseja adicionar esse ponto aos favoritos?", "Ao adicionar essa linha aos pontos favoritos, ela serão removida.", "Sim", "Năo");
+                var adicionarFavorito = await DisplayAlert("Deseja adicionar esse ponto aos favoritos?", "Ao adicionar essa linha aos pontos favoritos, ela serão removida.", "Sim", "Năo");
 
-                if (removerLinhas)
+                if (adicionarFavorito)
                 {
                     favorito = new FavoritoModel(Ponto.Localizacao);
                     favorito.LinhasPinadas.Add(linha);
@@ -278,14 +278,14 @@ namespace Em_Ponto.ViewModels
         {
             // The favourite is read once here rather than inside the lambda, so every timetable
             // row is checked against the same pinned list.
-            var headFavorito = App.DataBase.Favoritos.Get(Ponto.Id);
+            var favorito = App.DataBase.Favoritos.Get(Ponto.Id);
 
             // Pinned lines sort before unpinned ones, then by line. Pinned "B" comes before
             // unpinned "A", and unpinned "A" comes before unpinned "C".
             Ponto.Horarios = horarios.Select(horario =>
             {
                 //verifique se a linha é pinada em um ponto favorito
-                var linhasPinadas = headFavorito?.LinhasPinadas ?? new List<string>();
+                var linhasPinadas = favorito?.LinhasPinadas ?? new List<string>();
                 horario.Pinada = linhasPinadas.Contains(horario.Linha);
 
                 return horario;
@@ -400,7 +400,7 @@ namespace Em_Ponto.ViewModels
     {
         #region Atributos
 
-        FavoritoModel _ponto;
+        FavoritoModel _favoritoDados;
 
         #endregion Atributos
 
@@ -409,8 +409,8 @@ namespace Em_Ponto.ViewModels
 
         public FavoritoModel FavoritoDados
         {
-            get { return _ponto; }
-            set { SetProperty(ref _ponto, value); }
+            get { return _favoritoDados; }
+            set { SetProperty(ref _favoritoDados, value); }
         }
 
         public FavoritoViewModel(FavoritoModel favoritoDados)
@@ -505,9 +505,7 @@ namespace Em_Ponto.ViewModels
 
                 Linha = linha;
 
-                var tabela = await _servico.ObterFrequencia(linha);
-
-                Tabela = tabela;
+                Tabela = await _servico.ObterFrequencia(linha);
                 // The title is shown only when the service returned a table.
                 ShowTitulo = Tabela != null;
             }

@@ -19,12 +19,12 @@ namespace Em_Ponto.ViewModels
         }
     }
 
-    public interface IViewlViewModel
+    public interface IViewViewModel
     {
         Color BackgroundColorDetalharRegistro { get; }
     }
 
-    public class ViewRegistroViewModel : PopupViewModel, IViewlViewModel
+    public class ViewRegistroViewModel : PopupViewModel, IViewViewModel
     {
         public Color BackgroundColorDetalharRegistro => (Color)Application.Current.Resources[ConstFirebaseSetup.CORES_COR_PADRAO_NAV];
     }

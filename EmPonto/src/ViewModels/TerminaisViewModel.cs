@@ -46,9 +46,9 @@ namespace Em_Ponto.ViewModels
 							select new TerminalModel(g.Key, g.ToList());
 
 			// Favourite terminals come first, then each group is ordered by name.
-			var pontosOrdenados = terminais.OrderByDescending((p) => p.Favorito).ThenBy((p) => p.Nome);
+			var terminaisOrdenados = terminais.OrderByDescending((p) => p.Favorito).ThenBy((p) => p.Nome);
 
-			Terminais = new ObservableCollection<TerminalModel>(pontosOrdenados);
+			Terminais = new ObservableCollection<TerminalModel>(terminaisOrdenados);
 		}
     }
 }

@@ -22,8 +22,7 @@ namespace Em_Ponto.Views
                 // A null payload skips the view model update but still refreshes the map source.
                 if(args != null)
                 {
-                    var vm = ViewModel as DetailRegistroViewModel;
-                    vm.SetupFinalImageFile(Ronco.FromJson(args));
+                    ((DetailRegistroViewModel)ViewModel).SetupFinalImageFile(Ronco.FromJson(args));
                 }
 
                 gdMap.Source = ViewModel.MapSource;

@@ -24,9 +24,9 @@ namespace Em_Ponto.Views
         {
             // SelectionMode is None, so tapping raises only ItemTapped; items must be
             // FavoritoModel or this cast throws.
-            FavoritoModel favoritosModel = (FavoritoModel)e.Item;
+            FavoritoModel favorito = (FavoritoModel)e.Item;
 
-            ViewModel.AbrirDetalhesPonto(favoritosModel.Id);
+            ViewModel.AbrirDetalhesPonto(favorito.Id);
         }
     }
 }

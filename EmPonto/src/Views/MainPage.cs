@@ -44,7 +44,7 @@ namespace Em_Ponto.Views
             {
                 try
                 {
-                    ((MainViewModel)ViewModel).ProfileData = args;
+                    ViewModel.ProfileData = args;
                     RalterioDevices.SetProfileData(args);
 
                     var userImage = await DevServices.GetUserImage();
@@ -72,7 +72,7 @@ namespace Em_Ponto.Views
             MessagingCenter.Unsubscribe<DetailPage, MyEvent>(this, MESSAGE_REFRESH_DATASOURCE_UNIQUE);
             MessagingCenter.Subscribe<DetailPage, MyEvent>(this, MESSAGE_REFRESH_DATASOURCE_UNIQUE, async (sender, e) =>
             {
-                ((MainViewModel)ViewModel).NewSource(e);
+                ViewModel.NewSource(e);
             });
 
             // "Show on map" pops to this root; the map tab comes forward.
@@ -99,16 +99,15 @@ namespace Em_Ponto.Views
                 VerificarNotificacao, VerificarVersao, BotoesLogica, () => Device.BeginInvokeOnMainThread(() => InitLayout(new ViewRegistroViewModel()))
             };
 
-            bootup(nextFrameBootUp);
+            BootUpNextFrame(nextFrameBootUp);
         }
 
         /// <summary>
         /// Queues one action per dispatcher pass and recurses on the rest, so each step runs on its
         /// own later main-thread turn. The list passed in is emptied.
         /// </summary>
-        void bootup(List<Action> methods)
+        void BootUpNextFrame(List<Action> nextFrameBootUp)
         {
-            var nextFrameBootUp = methods;
             if (nextFrameBootUp.Count <= 0)
                 return;
 
@@ -119,7 +118,7 @@ namespace Em_Ponto.Views
             });
 
             nextFrameBootUp.Remove(methodAction);
-            Xamarin.Forms.Application.Current.Dispatcher.BeginInvokeOnMainThread(() => { bootup(nextFrameBootUp); });
+            Xamarin.Forms.Application.Current.Dispatcher.BeginInvokeOnMainThread(() => { BootUpNextFrame(nextFrameBootUp); });
         }
 
         void VerificarNotificacao()
@@ -129,12 +128,8 @@ namespace Em_Ponto.Views
             if (MessageProcessor.UniqueMessageResult == null)
                 return;
 
-            var context = BindingContext;
-            if (context != null)
-            {
-                if (context is MainViewModel vm)
-                    vm.ModalDetailPage(MessageProcessor.UniqueMessageResult);
-            }
+            if (BindingContext is MainViewModel vm)
+                vm.ModalDetailPage(MessageProcessor.UniqueMessageResult);
         }
 
         void VerificarVersao()

@@ -17,7 +17,7 @@ namespace Em_Ponto.Views
 
             // Binds against this view rather than its view model, so the property is looked up on
             // RodapeView.
-            layoutDetalhe.SetBinding(VisualElement.BackgroundColorProperty, new Binding(nameof(IViewlViewModel.BackgroundColorDetalharRegistro), source: this));
+            layoutDetalhe.SetBinding(VisualElement.BackgroundColorProperty, new Binding(nameof(IViewViewModel.BackgroundColorDetalharRegistro), source: this));
         }
 
     }

@@ -27,8 +27,8 @@ namespace Em_Ponto.Views
         {
             // The cast holds only while Pontos contains PontoModel items; SelectionMode is None,
             // so taps are handled here rather than through selection.
-            var listaPonto = (PontoModel)args.Item;
-            ViewModel.AbrirDetalhesPonto(listaPonto.Id);
+            var ponto = (PontoModel)args.Item;
+            ViewModel.AbrirDetalhesPonto(ponto.Id);
         }
 
         private void List_PropertyChanged(object sender, PropertyChangedEventArgs e)

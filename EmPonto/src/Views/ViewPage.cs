@@ -10,7 +10,7 @@ using static Em_Ponto.ConstFirebaseSetup;
 namespace Em_Ponto.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ViewPage : BasePopupPage<IViewlViewModel>
+    public partial class ViewPage : BasePopupPage<IViewViewModel>
     {
         public ViewPage()
         {
@@ -23,36 +23,28 @@ namespace Em_Ponto.Views
             {
                 try
                 {
-                    // Every failure here, including the rethrow below, ends in the outer catch, which
-                    // falls back to the white profile icon when no image was set.
+                    // Every failure here ends in the catch below, which falls back to the white
+                    // profile icon when no image was set.
                     var userImage = await DevServices.GetUserImage();
 
                     if (userImage != null)
                     {
                         imageToolbar.Source = userImage;
 
-                        try
-                        {
-                            // Width follows the image's height, keeping it square for the circular
-                            // clip.
-                            imageToolbar.SetBinding(VisualElement.WidthRequestProperty, new Binding(nameof(Height), source: imageToolbar));
-                            imageToolbar.Behaviors.Add(new ImageBehaviorInCircle { CornerRadius = imageToolbar.CornerRadius, BorderColor = Color.White });
-                        }
-                        catch (Exception)
-                        {
-
-                            throw;
-                        }
+                        // Width follows the image's height, keeping it square for the circular
+                        // clip.
+                        imageToolbar.SetBinding(VisualElement.WidthRequestProperty, new Binding(nameof(Height), source: imageToolbar));
+                        imageToolbar.Behaviors.Add(new ImageBehaviorInCircle { CornerRadius = imageToolbar.CornerRadius, BorderColor = Color.White });
                     }
                     else
                     {
                         // Falls back to the white profile icon when no user image exists.
-                        imageToolbar.Source = "perfil_branco.png";
+                        imageToolbar.Source = Helpers.Resources.IC_PERFIL_BRANCO;
                     }
                 }
                 catch (Exception)
                 {
-                    imageToolbar.Source = imageToolbar.Source ?? "perfil_branco.png";
+                    imageToolbar.Source = imageToolbar.Source ?? Helpers.Resources.IC_PERFIL_BRANCO;
                 }
             });
 
