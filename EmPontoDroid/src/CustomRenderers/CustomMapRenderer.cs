@@ -27,9 +27,9 @@ namespace Em_Ponto.Droid.CustomRenderers
 
         public CustomMapRenderer(Context context) : base(context)
         {
-            // The map style is reloaded whenever the app sends ThemeChanged, so the map follows
+            // The map style is reloaded whenever the app sends THEME_CHANGED, so the map follows
             // light or dark mode while open; before the map is ready, OnMapReady sets it.
-            MessagingCenter.Subscribe<App>(this, "ThemeChanged", (app) =>
+            MessagingCenter.Subscribe<App>(this, ConstFirebaseSetup.THEME_CHANGED, (app) =>
             {
                 if (NativeMap != null)
                     UpdateMapTheme();
@@ -51,7 +51,7 @@ namespace Em_Ponto.Droid.CustomRenderers
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                MessagingCenter.Unsubscribe<App>(this, "ThemeChanged");
+                MessagingCenter.Unsubscribe<App>(this, ConstFirebaseSetup.THEME_CHANGED);
 
             base.Dispose(disposing);
         }
@@ -89,10 +89,10 @@ namespace Em_Ponto.Droid.CustomRenderers
             {
                 location_button = FindViewWithTag("GoogleMapMyLocationButton");
 
-                View zoomOut = FindViewWithTag("GoogleMapZoomInButton");
+                View zoomIn = FindViewWithTag("GoogleMapZoomInButton");
                 // The location button is placed above the zoom buttons' parent, which moves it to
                 // the bottom next to the zoom controls.
-                View zoomParent = (View)zoomOut.Parent;
+                View zoomParent = (View)zoomIn.Parent;
 
                 var rlp_location_button = location_button?.LayoutParameters as RelativeLayout.LayoutParams;
                 rlp_location_button?.RemoveRule(LayoutRules.AlignParentTop);
