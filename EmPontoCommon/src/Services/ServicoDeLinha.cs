@@ -19,10 +19,10 @@ namespace Em_Ponto.Common.Services
         #region Campos estáticos de valores regex.
         private static string regexFrequencia = "precedence=\"0\" oclass=\"routepanel\">(.+)</TABLE>";
         private static string regexItinerario = "onClick=\"toggleElement\\('ItArea'\\);\">(.+)</H1>";
-        private static string regexItinerarioDados_1 = "has-normal-font\" oclass=\"routepanel\">(.+)<BR";
-        private static string regexItinerarioDados_2 = "has-normal-font\" oclass=\"routepanel\">(.+)";
+        private static string regexDiaDaSemana = "has-normal-font\" oclass=\"routepanel\">(.+)<BR";
+        private static string regexCabecalho = "has-normal-font\" oclass=\"routepanel\">(.+)";
         private static string regexItinerarioBlocos = "oclass=\"routepanel\">(.+?)</TD>";
-        private static string regexItinerarioDados_3 = "oclass=\"routedetail\">(.+)</DIV>";
+        private static string regexTextoDetalhe = "oclass=\"routedetail\">(.+)</DIV>";
         #endregion
 
         #region Métodos assíncronos.
@@ -44,14 +44,14 @@ namespace Em_Ponto.Common.Services
 
                 // Each title is paired with the timetable block at the same index. There must be
                 // at least as many titles as blocks.
-                string[] dadosPrincipais = Regex.Matches(resultadoString, regexItinerarioDados_1).OfType<Match>().Select(x => x.Groups[1].Value).ToArray();
+                string[] diasDaSemana = Regex.Matches(resultadoString, regexDiaDaSemana).OfType<Match>().Select(x => x.Groups[1].Value).ToArray();
 
                 MatchCollection frequencias = Regex.Matches(resultadoString, regexFrequencia);
 
                 // An empty page, or one that does not match, gives a table with no Frequencias.
                 for (int i = 0; i < frequencias.Count; i++)
                 {
-                    Frequencia frequencia = new Frequencia(dadosPrincipais[i], ObterDetalhesFrequencia(frequencias[i].Groups[1].Value));
+                    Frequencia frequencia = new Frequencia(diasDaSemana[i], ObterDetalhesFrequencia(frequencias[i].Groups[1].Value));
                     tabela.Frequencias.Add(frequencia);
                 }
             }
@@ -65,7 +65,7 @@ namespace Em_Ponto.Common.Services
         {
             Dictionary<string, string> detalhes = new Dictionary<string, string>();
 
-            string[] chaves = Regex.Matches(conteudo, regexItinerarioDados_2).OfType<Match>().Select(x => x.Groups[1].Value).ToArray();
+            string[] chaves = Regex.Matches(conteudo, regexCabecalho).OfType<Match>().Select(x => x.Groups[1].Value).ToArray();
             string[] valores = Regex.Matches(conteudo, regexItinerarioBlocos).OfType<Match>().Select(x => ObterValorRegex(x)).ToArray();
 
             for (int i = 0; i < chaves.Length; i++)
@@ -88,7 +88,7 @@ namespace Em_Ponto.Common.Services
         /// </summary>
         private string ObterValorRegex(string valor)
         {
-            var itemsDetalhe = Regex.Matches(valor, regexItinerarioDados_3).OfType<Match>().Select(x => x.Groups[1].Value.Trim()).Where(x => !string.IsNullOrWhiteSpace(x));
+            var itemsDetalhe = Regex.Matches(valor, regexTextoDetalhe).OfType<Match>().Select(x => x.Groups[1].Value.Trim()).Where(x => !string.IsNullOrWhiteSpace(x));
             return string.Join(" ", itemsDetalhe).Trim();
         }
         #endregion

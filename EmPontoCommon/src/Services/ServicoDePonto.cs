@@ -109,22 +109,22 @@ namespace Em_Ponto.Common.Services
             // and two digits, such as "07:45".
             foreach (Match item in Regex.Matches(conteudo, regexDados))
             {
-                Horario Horario = new Horario()
+                Horario horario = new Horario()
                 {
                     Linha = item.Groups[1].Value,
                     Destino = item.Groups[2].Value,
                     Proximo = FormatarHorario(item.Groups[3].Value),
                     Seguinte = FormatarHorario(item.Groups[4].Value)
                 };
-                horarios.Add(Horario);
+                horarios.Add(horario);
             }
             return horarios;
         }
 
-        private List<string> ObterLinhas(string erg)
+        private List<string> ObterLinhas(string conteudo)
         {
             List<string> linhas = new List<string>();
-            Match matchLinhasPorPonto = Regex.Match(erg, regexLinhasPorPonto);
+            Match matchLinhasPorPonto = Regex.Match(conteudo, regexLinhasPorPonto);
             // A page with no lines gives an empty list.
             if (matchLinhasPorPonto.Success)
             {

@@ -21,7 +21,7 @@ namespace Em_Ponto.Common.Util
         /// can disturb its state.
         /// </summary>
         private static Random random = new Random();
-        private static string[] _userAgens = new string[]
+        private static string[] _userAgents = new string[]
         {
             "Mozilla/4.0 (compatible; MSIE 5.0; Windows 95)",
             "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1; Win64; x64; Trident/4.0)",
@@ -48,7 +48,7 @@ namespace Em_Ponto.Common.Util
             client.DefaultRequestHeaders.Add("Accept", "application/json");
             // One user agent is picked at random per client, and it stays fixed for that client's
             // lifetime.
-            client.DefaultRequestHeaders.Add("User-Agent", _userAgens[random.Next(_userAgens.Count())]);
+            client.DefaultRequestHeaders.Add("User-Agent", _userAgents[random.Next(_userAgents.Count())]);
             return client;
         }
     }
